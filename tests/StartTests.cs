@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 
 using ExamFSFR;
@@ -71,6 +72,29 @@ namespace ExamFSFR.Tests
 			StatMain.IsError_LoadData = false;
 			new UserData(path);
 			Assert.True(StatMain.IsError_LoadData);
+		}
+
+		[Fact]
+		public void General_ThemesShowsTheUserThemesInTheDialog()
+		{
+			StatMain._user_data = new UserData(Path.Combine(NewDataHome(), "UserData.dat"));
+			StatMain._user_data._data.Tables["Theme"].Rows.Add(1, "1.1", "Рынок ценных бумаг", 20);
+			StatMain._user_data._data.Tables["Theme"].Rows.Add(2, "2.3", "Брокерская деятельность", 35);
+			General general = new General();
+			general.Show();
+			object[][] shown = null;
+			Timer timer = new Timer { Interval = 100 };
+			timer.Tick += (sender, e) =>
+			{
+				timer.Stop();
+				Form theme = Application.OpenForms.OfType<Theme>().Single();
+				shown = theme.Controls.OfType<DataGridView>().Single().Rows.Cast<DataGridViewRow>()
+					.Select(row => row.Cells.Cast<DataGridViewCell>().Select(cell => cell.Value).ToArray()).ToArray();
+				theme.Close();
+			};
+			timer.Start();
+			((Button)general.Controls.Find("_btnThemes", false)[0]).PerformClick();
+			Assert.Equal(new[] { new object[] { 1, "1.1", "Рынок ценных бумаг", 20 }, new object[] { 2, "2.3", "Брокерская деятельность", 35 } }, shown);
 		}
 	}
 }

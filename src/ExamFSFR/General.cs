@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 
 namespace ExamFSFR
@@ -7,6 +8,14 @@ namespace ExamFSFR
 		public General()
 		{
 			InitializeComponent();
+		}
+
+		private void BtnThemes_Click(object sender, EventArgs e)
+		{
+			using (Theme theme = new Theme(StatMain._user_data._data))
+			{
+				theme.ShowDialog(this);
+			}
 		}
 	}
 }

@@ -11,9 +11,9 @@ namespace ExamFSFR
 		public Theme(Schema.dsTest ds)
 		{
 			InitializeComponent();
-			// Keeps the caller's dataset; the designer binds the grid to its own dsTest instance
-			// instead.
+			// Keeps the caller's dataset and binds the grid to it in place of the designer's own dsTest.
 			_data = ds;
+			_binMain.DataSource = _data;
 		}
 	}
 }
