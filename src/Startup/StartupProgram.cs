@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 
 using ExamFSFR;
+using ExamFSFR.My;
 using ExamFSFR.My.Enum;
 
 namespace Startup
@@ -14,24 +15,21 @@ namespace Startup
 		[STAThread()]
 		private static void Main(string[] args)
 		{
-			bool isError;
-			object[] pathParts;
 			Application.EnableVisualStyles();
 			Application.SetCompatibleTextRenderingDefault(false);
 			// Инициализируем "Тренажёр" и приступаем к работе
 			StatMain.SetInfo();
 
 			// Any non-empty message from SetInfo ends start-up after it is shown.
-			isError = !string.IsNullOrEmpty(StatMain._system_info._message);
-			if (isError)
+			if (!string.IsNullOrEmpty(StatMain._system_info._message))
 			{
-				System.Windows.Forms.MessageBox.Show(StatMain._system_info._message, "Экзамен ФСФР", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+				MessageBox.Show(StatMain._system_info._message, "Экзамен ФСФР", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				return;
 			}
 
 			if (StatMain._system_info._status == StatusTrenajer.Demo)
 			{
-				System.Windows.Forms.Application.Run(new Trial());
+				Application.Run(new Trial());
 			}
 
 			// Trial runs only for demo users; without an OK result from it, the program stops
@@ -41,25 +39,18 @@ namespace Startup
 				return;
 			}
 
-			System.Windows.Forms.Application.Run(new Wellcome());
+			Application.Run(new Wellcome());
 
-			// Builds LocalApplicationData, separator, settings folder name, separator,
-			// UserData.dat into one path.
-			pathParts = new object[5];
-			pathParts[4] = "UserData.dat";
-			pathParts[0] = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
-			pathParts[1] = pathParts[3] = System.IO.Path.DirectorySeparatorChar;
-			pathParts[2] = StatMain.FolderLocalSettingName;
-			StatMain._user_data = new global::ExamFSFR.My.UserData(string.Concat(pathParts));
+			// The user's data lies in LocalApplicationData, in the settings folder, as UserData.dat.
+			StatMain._user_data = new UserData(System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), StatMain.FolderLocalSettingName, "UserData.dat"));
 
 			// On a load failure the main window is never opened.
-			isError = StatMain.IsError_LoadData;
-			if (isError)
+			if (StatMain.IsError_LoadData)
 			{
 				return;
 			}
 
-			System.Windows.Forms.Application.Run(new General());
+			Application.Run(new General());
 
 			// A restart request skips the final synchronization.
 			if (StatMain._system_info._is_restart)
