@@ -44,7 +44,7 @@ namespace ExamFSFR
 			((System.ComponentModel.ISupportInitialize)this._dsTest).BeginInit();
 			this.SuspendLayout();
 			//
-			//_DataGridView1
+			//_dataGridView
 			//
 			this._dataGridView.AllowUserToAddRows = false;
 			this._dataGridView.AllowUserToDeleteRows = false;
@@ -87,12 +87,12 @@ namespace ExamFSFR
 			this._colName.Name = "_colName";
 			this._colName.ReadOnly = true;
 			//
-			//__colPercent
+			//_colPercent
 			//
 			this._colPercent.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.AllCells;
 			this._colPercent.DataPropertyName = "mart";
 			this._colPercent.HeaderText = "Баллы";
-			this._colPercent.Name = "__colPercent";
+			this._colPercent.Name = "_colPercent";
 			this._colPercent.ReadOnly = true;
 			this._colPercent.Width = 36;
 			//
